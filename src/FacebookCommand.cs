@@ -1,5 +1,4 @@
 using Syvitro.HabboHotel.GameClients;
-using Syvitro.HabboHotel.Users;
 
 using Syvitro.Messages;
 

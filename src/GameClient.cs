@@ -1,0 +1,5 @@
+namespace Syvitro.HabboHotel.GameClients;
+
+internal class GameClient
+{
+}

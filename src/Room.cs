@@ -1,0 +1,5 @@
+namespace Syvitro.HabboHotel.Rooms;
+
+internal class Room
+{
+}
